@@ -1,0 +1,11 @@
+namespace System.Drawing.Telerik.WinControls.UI1311193
+{
+    /// <summary>
+    /// Same empty marker in another namespace; each namespace's lookup sees only its own copy.
+    /// </summary>
+    [System.AttributeUsage(AttributeTargets.Assembly)]
+    internal class BitmapSuffixInSameAssemblyAttribute : System.Attribute
+    {
+
+    }
+}
