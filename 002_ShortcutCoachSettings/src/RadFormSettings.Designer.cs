@@ -264,6 +264,7 @@ namespace ShortcutCoachSettings
             this.RootElement.ApplyShapeToControl = true;
             this.Text = "Shortcut Coach Settings";
             this.ThemeName = "ControlDefault";
+            this.Activated += new System.EventHandler(this.RadFormSettings_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.RadFormSettings_FormClosing);
             ((System.ComponentModel.ISupportInitialize)(this.rbExit)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.labelComment3)).EndInit();

@@ -13,10 +13,13 @@ namespace ShortcutCoachSettings
         /// Set only by ForceClose; once true, the next close is not cancelled.
         /// </summary>
         private bool bForce = false;
+        private MouseHook mouseHook = new MouseHook();
 
         public RadFormSettings()
         {
             InitializeComponent();
+            mouseHook.LeftButtonDown += new MouseHook.MouseHookCallback(mouseHook_LeftButtonDown);
+            mouseHook.Install();
         }
 
         private void mouseHook_LeftButtonDown(MouseHook.MSLLHOOKSTRUCT mouseStruct)
@@ -174,6 +177,7 @@ namespace ShortcutCoachSettings
         public void ForceClose()
         {
             bForce = true;
+            mouseHook.Uninstall();
             this.Close();
         }
 

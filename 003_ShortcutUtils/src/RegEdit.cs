@@ -26,6 +26,7 @@ namespace ShortcutUtils
         public static string MouseSensitivity = "MouseSensitivity";
         public static string TotalUsedCount = "TotalUsedCount";
         public static string UsedDays = "UsedDays";
+        public static string LicenseKey = "LicenseKey";
         
         /// <summary>
         /// Reads a string value under the add-in key; the default is returned when the value is

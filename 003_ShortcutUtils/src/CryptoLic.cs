@@ -1,6 +1,6 @@
 using ShortcutUtils;
 
-namespace ShortcutCoachSettings
+namespace ShortcutUtils
 {
     /// <summary>
     /// Holds the shared license state.
