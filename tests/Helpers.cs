@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
@@ -7,6 +6,7 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Microsoft.Win32;
+using ShortcutCoachSettings;
 using ShortcutUtils;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
@@ -20,7 +20,6 @@ namespace Tests
     public abstract class TestBase : IDisposable
     {
         private const BindingFlags All = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
-        private static string s_browserLog;
         private static bool s_serverStarted;
 
         protected TestBase()
@@ -31,12 +30,17 @@ namespace Tests
         }
 
         /// <summary>
-        /// Forms that a test leaves open would take part in the next test's Application.Exit.
+        /// Forms that a test leaves open would take part in the next test's Application.Exit; a
+        /// settings window is closed as the program closes it, which removes its mouse hook.
         /// </summary>
         public void Dispose()
         {
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (form is RadFormSettings)
+                    ((RadFormSettings)form).ForceClose();
                 form.Dispose();
+            }
         }
 
         protected static T Field<T>(object o, string name)
@@ -87,27 +91,6 @@ namespace Tests
             new Thread(() => LicenseServer.Program.Main(new[] { prefix })) { IsBackground = true }.Start();
             Thread.Sleep(500);
             Environment.SetEnvironmentVariable(LicenseUtils.LicenseServerSetting, prefix);
-        }
-
-        /// <summary>
-        /// Puts an xdg-open first on the PATH that writes down the URLs handed to it, and returns
-        /// them after the action.
-        /// </summary>
-        protected static string[] UrlsOpenedBy(Action action)
-        {
-            if (s_browserLog == null)
-            {
-                string dir = Path.Combine(Path.GetTempPath(), "browser" + Guid.NewGuid().ToString("N"));
-                Directory.CreateDirectory(dir);
-                s_browserLog = Path.Combine(dir, "urls");
-                File.WriteAllText(Path.Combine(dir, "xdg-open"), "#!/bin/sh\necho \"$1\" >> '" + s_browserLog + "'\n");
-                Run("chmod", "+x '" + Path.Combine(dir, "xdg-open") + "'");
-                Environment.SetEnvironmentVariable("PATH", dir + ":" + Environment.GetEnvironmentVariable("PATH"));
-            }
-            File.WriteAllText(s_browserLog, "");
-            action();
-            WaitFor(() => File.ReadAllText(s_browserLog) != "");
-            return File.ReadAllLines(s_browserLog);
         }
 
         protected static void Run(string file, string args)

@@ -150,6 +150,7 @@ namespace Tests
                 about.Close();
             };
             Call(menus, "About_Click", null, EventArgs.Empty);
+            Field<RadFormSettings>(menus, "settingsForm").ForceClose();
             Assert.Equal(1, shown);
             Assert.Equal("Shortcut Coach Settings Version 1.0.0.0", name);
         }

@@ -114,17 +114,26 @@ intptr_t CallNextHookEx(void *hhk, int nCode, intptr_t wParam, intptr_t lParam)
     return 0;
 }
 
-/* Override-redirect windows are pop-ups (menus, tool tips), not top-level windows. */
+/* Override-redirect windows are pop-ups (menus, tool tips), and a window that is its own client
+ * leader stands for its program (toolkits name it after the program); neither is a top-level
+ * window. */
 static int has_title(Display *dpy, Window w, const char *title)
 {
     Atom utf8 = XInternAtom(dpy, "UTF8_STRING", False), type;
     int format, found = 0;
     unsigned long n, after;
-    unsigned char *name = NULL;
+    unsigned char *name = NULL, *leader = NULL;
     char *wm_name = NULL;
     XWindowAttributes a;
     if (!XGetWindowAttributes(dpy, w, &a) || a.override_redirect)
         return 0;
+    if (XGetWindowProperty(dpy, w, XInternAtom(dpy, "WM_CLIENT_LEADER", False), 0, 1, False, XA_WINDOW,
+                           &type, &format, &n, &after, &leader) == Success && leader) {
+        found = n == 1 && *(Window *)leader == w;
+        XFree(leader);
+        if (found)
+            return 0;
+    }
     if (XGetWindowProperty(dpy, w, XInternAtom(dpy, "_NET_WM_NAME", False), 0, 1024, False, utf8,
                            &type, &format, &n, &after, &name) == Success && name) {
         found = strcmp((char *)name, title) == 0;
