@@ -150,15 +150,15 @@ namespace Tests
             RegEdit.SaveSetting(RegEdit.MouseTime, Environment.TickCount.ToString());
             ShowAs50thUse(coach, AppType.XL, "Copy");
             Field<Timer>(coach, "timer").Stop();
+            System.Reflection.FieldInfo passtime = typeof(frmShortcutCoach).GetField("_passtime", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            Action<int> tickAt = ms => { passtime.SetValue(coach, ms); Call(coach, "timer_Tick", null, EventArgs.Empty); };
             foreach (string fade in new[] { "True", "False" })
             {
                 RegEdit.SaveSetting(RegEdit.EnableFade, fade);
-                typeof(frmShortcutCoach).GetField("_passtime", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(coach, 3550);
-                Call(coach, "timer_Tick", null, EventArgs.Empty);
+                tickAt(3550);
                 Assert.Equal(fade == "True" ? 0.5 : 1, coach.Opacity, 2);
             }
-            typeof(frmShortcutCoach).GetField("_passtime", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(coach, 6000);
-            Call(coach, "timer_Tick", null, EventArgs.Empty);
+            tickAt(6000);
             Assert.False(coach.Visible);
         }
 
