@@ -66,8 +66,12 @@ namespace Tests
 
             Field<RadCheckBox>(form, "chkEnableFade").Checked = true;
             Field<NumericUpDown>(form, "numSensitivity").Value = 1200;
+            // Coming back to the window keeps the edits that are not stored yet.
+            Call(form, "RadFormSettings_Activated", null, EventArgs.Empty);
+            Assert.True(Field<RadCheckBox>(form, "chkEnableFade").Checked);
             Call(form, "rbExit_Click", null, EventArgs.Empty);
             Assert.False(form.Visible);
+            Assert.InRange(Environment.TickCount - int.Parse(RegEdit.GetSetting(RegEdit.MouseTime)), 0, 5000);
             Assert.Equal("True", RegEdit.GetSetting(RegEdit.EnableFade));
             Assert.Equal("1200", RegEdit.GetSetting(RegEdit.MouseSensitivity));
             Assert.Equal(form.Left.ToString(), RegEdit.GetSetting(RegEdit.SettingWindowLeft));

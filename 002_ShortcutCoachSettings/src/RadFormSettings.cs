@@ -13,6 +13,11 @@ namespace ShortcutCoachSettings
         /// Set only by ForceClose; once true, the next close is not cancelled.
         /// </summary>
         private bool bForce = false;
+        /// <summary>
+        /// Set by ShowSettings and cleared when the window is hidden, so that a later activation
+        /// refreshes the values only after a hide and keeps the user's unsaved edits otherwise.
+        /// </summary>
+        private bool bShown = false;
         private MouseHook mouseHook = new MouseHook();
 
         public RadFormSettings()
@@ -68,6 +73,7 @@ namespace ShortcutCoachSettings
             if (bIsFree == true)
                 bExpired = true;
 
+            bShown = true;
             RefreshCheckBoxes();                        
             WindowState = FormWindowState.Normal;
             TopLevel = true;
@@ -159,7 +165,7 @@ namespace ShortcutCoachSettings
         /// </summary>
         private void RadFormSettings_FormClosing(object sender, FormClosingEventArgs e)
         {
-            RegEdit.SaveSetting(RegEdit.MouseTime, RegEdit.MouseTime);
+            RegEdit.SaveSetting(RegEdit.MouseTime, Environment.TickCount.ToString());
             RegEdit.SaveSetting(RegEdit.EnableFade, chkEnableFade.Checked.ToString());
             RegEdit.SaveSetting(RegEdit.DisableMouse, chkDisableMouse.Checked.ToString());
             RegEdit.SaveSetting(RegEdit.DisableScrollBars, chkDisableScrollBars.Checked.ToString());
@@ -168,6 +174,7 @@ namespace ShortcutCoachSettings
             RegEdit.SaveSetting(RegEdit.MouseSensitivity, numSensitivity.Value.ToString());
 
             this.Visible = false;
+            bShown = false;
             // Unless ForceClose set the flag, cancelling turns Exit and the title-bar close into a
             // hide, so the same instance can be shown again by ShowSettings.
             if (bForce == false)
@@ -212,7 +219,8 @@ namespace ShortcutCoachSettings
 
         private void RadFormSettings_Activated(object sender, EventArgs e)
         {
-            ShowSettings();
+            if (!bShown)
+                ShowSettings();
         }
     }
 }

@@ -29,12 +29,12 @@ namespace ShortcutUtils
         public static string LicenseKey = "LicenseKey";
         
         /// <summary>
-        /// Reads a string value under the add-in key; the default is returned when the value is
-        /// absent, and null when the key itself does not exist.
+        /// Reads a string value under the add-in key; the default is returned when the value or the
+        /// key itself does not exist.
         /// </summary>
         public static string GetSetting(string strKey, string strDefaultValue = "1000")
         {
-            return (string)Registry.GetValue(RegPathName, strKey, strDefaultValue);
+            return (string)Registry.GetValue(RegPathName, strKey, strDefaultValue) ?? strDefaultValue;
         }
 
         public static void SaveSetting(string strKey, string strValue = "-1")
@@ -47,7 +47,7 @@ namespace ShortcutUtils
         /// </summary>
         public static string GetHistory(string strPath, string strKey, string strDefaultValue="0",  AppType type = AppType.Excel)
         {
-            return (string)Registry.GetValue(strPath + "\\" + TypeToString(type), strKey,strDefaultValue);
+            return (string)Registry.GetValue(strPath + "\\" + TypeToString(type), strKey,strDefaultValue) ?? strDefaultValue;
         }
 
         public static void SaveHistory(string strPath, string strKey, string strValue="0", AppType type = AppType.Excel)
