@@ -120,6 +120,9 @@ namespace Tests
             ShowAs50thUse(coach, AppType.PPT, "Copy");
             Call(Field<RadCheckBox>(coach, "chkDoNotShow"), "OnClick", EventArgs.Empty);
             Assert.Equal("False", RegEdit.GetVisible(AppType.PPT, "Copy"));
+            Call(Field<RadCheckBox>(coach, "chkDoNotShow"), "OnClick", EventArgs.Empty);
+            Assert.Equal("True", RegEdit.GetVisible(AppType.PPT, "Copy"));
+            Call(Field<RadCheckBox>(coach, "chkDoNotShow"), "OnClick", EventArgs.Empty);
             coach.Hide();
 
             ShowAs50thUse(coach, AppType.PPT, "Copy");

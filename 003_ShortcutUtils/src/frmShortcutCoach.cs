@@ -90,8 +90,8 @@ namespace ShortcutUtils
             Application.AddMessageFilter(this);
             controlsToMove.Add(Titlebar);
 
-            Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"AppEvents\SCAddin\MouseHistory");
-            Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"AppEvents\SCAddin\KeyHistory");
+            Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"AppEvents\SCAddin\MouseHistory").Close();
+            Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"AppEvents\SCAddin\KeyHistory").Close();
 
             // Order matters: even indices (lblKey1, 3, 5, 7, 9) must be RoundLabel key caps and
             // odd indices must be plain Label separators, because ShowModeless casts by index
@@ -421,7 +421,7 @@ namespace ShortcutUtils
         {
             if (curID != "")
             {
-                string strDoNotShow = chkDoNotShow.Checked.ToString();
+                string strDoNotShow = (!chkDoNotShow.Checked).ToString();
                 RegEdit.SetVisible(this.curAppType, this.curID, strDoNotShow);
             }
         }

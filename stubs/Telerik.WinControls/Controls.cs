@@ -63,13 +63,6 @@ namespace Telerik.WinControls.UI
         public RadCheckBox()
         {
             AutoSize = true;
-            AutoCheck = false;
-        }
-
-        protected override void OnClick(EventArgs e)
-        {
-            base.OnClick(e);
-            Checked = !Checked;
         }
 
         void ISupportInitialize.BeginInit() { }
