@@ -1,4 +1,4 @@
-namespace System.Drawing.Telerik.WinControls.UI1311193
+namespace System.Drawing.Telerik.WinControls.UI
 {
     /// <summary>
     /// Same empty marker in another namespace; each namespace's lookup sees only its own copy.

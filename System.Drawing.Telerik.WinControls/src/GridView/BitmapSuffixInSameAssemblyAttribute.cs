@@ -1,4 +1,4 @@
-namespace System.Drawing.Telerik.WinControls.GridView694042
+namespace System.Drawing.Telerik.WinControls.GridView
 {
     /// <summary>
     /// Assembly-only marker with no members; its presence alone is the signal, so applying it twice
