@@ -1,7 +1,7 @@
 # Builds the three parts, the stand-ins and the example; runs the tests; starts the tray program or
 # the example under Mono (see README.md).
 BIN = bin/Debug/net48
-TRAY = 002_ShortcutCoachSettings/$(BIN)
+TRAY = ShortcutCoachSettings/$(BIN)
 export LD_LIBRARY_PATH := $(CURDIR)/stubs/user32
 export FONTCONFIG_FILE := $(CURDIR)/fonts.conf
 export SHORTCUTCOACH_LICENSE_SERVER ?= http://127.0.0.1:8765/

@@ -32,7 +32,7 @@ namespace Tests
         [Fact]
         public void Job1_SecondStartExitsAtOnce()
         {
-            string dir = Path.Combine(Path.GetDirectoryName(new Uri(typeof(JobTests).Assembly.CodeBase).LocalPath), "../../../../002_ShortcutCoachSettings/bin/Debug/net48");
+            string dir = Path.Combine(Path.GetDirectoryName(new Uri(typeof(JobTests).Assembly.CodeBase).LocalPath), "../../../../ShortcutCoachSettings/bin/Debug/net48");
             ProcessStartInfo start = new ProcessStartInfo(Path.Combine(dir, "Shortcut Coach Settings"), "\"Shortcut Coach Settings.exe\"");
             start.WorkingDirectory = dir;
             start.UseShellExecute = false;
