@@ -445,7 +445,7 @@ namespace ShortcutUtils
             this.Padding = new System.Windows.Forms.Padding(1);
             this.Shape = this.roundRectShape1;
             this.Text = "frmShortcutCoach";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmMain_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmShortcutCoach_FormClosing);
             this.Load += new System.EventHandler(this.frmShortcutCoach_Load);
             this.LocationChanged += new System.EventHandler(this.frmShortcutCoach_LocationChanged);
             this.tblPanel.ResumeLayout(false);

@@ -161,7 +161,6 @@ namespace ShortcutUtils
             _txtMessage = arrShortcut[1];
             _txtShortcut = arrShortcut[0];
 
-            string _txtTotal = _txtMessage + " : " + _txtShortcut;
             int now = System.Environment.TickCount;
             int lastTime = 0;
             try
@@ -172,7 +171,7 @@ namespace ShortcutUtils
             catch { }
             // TickCount wraps, but int subtraction still gives the elapsed ticks across the wrap
             // in unchecked arithmetic.
-            int tt = now - Convert.ToInt32(lastTime);
+            int elapsed = now - lastTime;
             int count;
             int iMouseSensitivity = 500;
             try
@@ -180,9 +179,9 @@ namespace ShortcutUtils
                 iMouseSensitivity = Convert.ToInt32(RegEdit.GetSetting(RegEdit.MouseSensitivity, "500"));
             }
             catch { }
-            // Example: mouse event at 10000, command at 10300, sensitivity 500. tt is 300, so this
-            // counts as mouse use.
-            if (tt < iMouseSensitivity)
+            // Example: mouse event at 10000, command at 10300, sensitivity 500. elapsed is 300,
+            // so this counts as mouse use.
+            if (elapsed < iMouseSensitivity)
             {
                 count = Convert.ToInt32(RegEdit.GetHistory(RegEdit.RegMousePath, message, "0", type));
                 count++;
@@ -216,7 +215,7 @@ namespace ShortcutUtils
                     }
                     else
                     {
-                        ((Label)lstLabel[i]).Text = splits[i];
+                        lstLabel[i].Text = splits[i];
                         cur = 26;
                     }
                     totalWidth += cur;
@@ -254,12 +253,12 @@ namespace ShortcutUtils
             if (bLicenseNeeded)
             {
                 lblClickHere.Text = "<html>Click <a href=\"https://www.shortcutcoach.example/in/ShortcutCoach\">here</a> to Purchase</html>";
-                this.lblClickHere.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(128)))), ((int)(((byte)(128)))));
+                this.lblClickHere.BackColor = Color.FromArgb(255, 128, 128);
             }
             else
             {
                 lblClickHere.Text = "<html>Click <a href=\"https://www.shortcutcoach.example/learn-keyboard-shortcuts\">here</a> to Practice Shortcuts</html>";
-                this.lblClickHere.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(204)))), ((int)(((byte)(204)))), ((int)(((byte)(204)))));
+                this.lblClickHere.BackColor = Color.FromArgb(204, 204, 204);
             }
 
             this.Opacity = 1;
@@ -270,7 +269,6 @@ namespace ShortcutUtils
             this.Show();
             bLocationChanged = true;
 
-            int curBitsPerPixel = System.Windows.Forms.Screen.PrimaryScreen.BitsPerPixel;
             int xPos = Convert.ToInt32(RegEdit.GetSetting(RegEdit.ShortcutWindowLeft, "-1000"));
             int yPos = Convert.ToInt32(RegEdit.GetSetting(RegEdit.ShortcutWindowTop, "-1000"));
             // -1000 is the default meaning no saved position. The form is then placed 50 px inside
@@ -279,7 +277,7 @@ namespace ShortcutUtils
             if (xPos < 0 || yPos < 0)
             {
                 this.Left = (int)((l + w) * 4 / 3.0f) - this.Width - 50;
-                this.Top = (int)((t + h) * 4 / 3.0f) - this.Height - 50; ;
+                this.Top = (int)((t + h) * 4 / 3.0f) - this.Height - 50;
             }
             else
             {
@@ -373,7 +371,7 @@ namespace ShortcutUtils
             {
                 // Linear fade from 1 to 0 over the last 4500 ms. Example: passtime 3750 gives
                 // (6000-3750)/4500 = 0.5.
-                this.Opacity = (double)(_duration - _passtime) / (double)(_duration - _fixduration);
+                this.Opacity = (double)(_duration - _passtime) / (_duration - _fixduration);
             }
         }
 
@@ -381,7 +379,7 @@ namespace ShortcutUtils
         /// Closing is cancelled and the form is hidden so the same instance can be shown again.
         /// Opacity is reset for that next show.
         /// </summary>
-        private void frmMain_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmShortcutCoach_FormClosing(object sender, FormClosingEventArgs e)
         {
             RegEdit.SaveSetting(RegEdit.ShortcutWindowLeft, this.Left.ToString());
             RegEdit.SaveSetting(RegEdit.ShortcutWindowTop, this.Top.ToString());
