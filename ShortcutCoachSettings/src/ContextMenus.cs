@@ -163,10 +163,10 @@ namespace ShortcutCoachSettings
         // To determine Excel.exe/winword process count
         private int GetProcCount(string procName)
         {
-            Process[] Objarray = Process.GetProcessesByName(procName);
-            if (Objarray.Length == 0) return 0;
+            Process[] processes = Process.GetProcessesByName(procName);
+            if (processes.Length == 0) return 0;
             int proCount = 0;
-            foreach (Process p in Objarray)
+            foreach (Process p in processes)
             {
                 // Only the first thread is checked: a process counts as live unless that thread is
                 // waiting with reason Suspended.

@@ -20,8 +20,7 @@ namespace ShortcutCoachSettings
         /// </summary>
         static int GetProcCount(string procName)
         {
-            Process[] Objarray = Process.GetProcessesByName(procName);
-            return Objarray.Length;
+            return Process.GetProcessesByName(procName).Length;
         }         
         /// <summary>
         /// The main entry point for the application.
@@ -45,7 +44,7 @@ namespace ShortcutCoachSettings
             {
                 return;
             }
-            using (TrayApp TrayApp = new TrayApp())
+            using (TrayApp trayApp = new TrayApp())
             {
                 // Run has no main form, so the loop only ends through Application.Exit from the
                 // tray menu or the auto-close timer.

@@ -29,8 +29,7 @@ namespace ShortcutCoachSettings
 
         private void mouseHook_LeftButtonDown(MouseHook.MSLLHOOKSTRUCT mouseStruct)
         {
-            string sTmp = Environment.TickCount.ToString();
-            RegEdit.SaveSetting(RegEdit.MouseTime, sTmp);
+            RegEdit.SaveSetting(RegEdit.MouseTime, Environment.TickCount.ToString());
         }
 
         private void keyHook_KeyDown()

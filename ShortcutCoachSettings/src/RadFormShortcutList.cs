@@ -33,9 +33,9 @@ namespace ShortcutCoachSettings
                 // The cell order must match the grid columns ID, Shortcut Key, Times Used, Show.
                 // The CellValueChanged handlers read the ID from cell 0 and the visibility from
                 // cell 3. A missing history count shows as "0".
-                string[] value2 = {ID, value[0], RegEdit.GetHistory(RegEdit.RegMousePath, ID, "0", AppType.XL),
+                string[] cells = {ID, value[0], RegEdit.GetHistory(RegEdit.RegMousePath, ID, "0", AppType.XL),
                                 RegEdit.GetVisible(AppType.XL, ID) };
-                rgvShortcutList_XL.Rows.Add(value2);
+                rgvShortcutList_XL.Rows.Add(cells);
             }
 
             Dictionary<string, string[]> list_WD = _shortcutList.GetList(AppType.WD);
@@ -45,9 +45,9 @@ namespace ShortcutCoachSettings
                 string ID = IDs_WD[ndx];
                 string[] value;
                 list_WD.TryGetValue(ID, out value);
-                string[] value2 = {ID, value[0], RegEdit.GetHistory(RegEdit.RegMousePath, ID, "0", AppType.WD),
+                string[] cells = {ID, value[0], RegEdit.GetHistory(RegEdit.RegMousePath, ID, "0", AppType.WD),
                                 RegEdit.GetVisible(AppType.WD, ID) };
-                rgvShortcutList_WD.Rows.Add(value2);
+                rgvShortcutList_WD.Rows.Add(cells);
             }
 
             Dictionary<string, string[]> list_PPT = _shortcutList.GetList(AppType.PPT);
@@ -57,9 +57,9 @@ namespace ShortcutCoachSettings
                 string ID = IDs_PPT[ndx];
                 string[] value;
                 list_PPT.TryGetValue(ID, out value);
-                string[] value2 = {ID, value[0], RegEdit.GetHistory(RegEdit.RegMousePath, ID, "0", AppType.PPT),
+                string[] cells = {ID, value[0], RegEdit.GetHistory(RegEdit.RegMousePath, ID, "0", AppType.PPT),
                                 RegEdit.GetVisible(AppType.PPT, ID) };
-                rgvShortcutList_PPT.Rows.Add(value2);
+                rgvShortcutList_PPT.Rows.Add(cells);
             }
 
             this.Show();
