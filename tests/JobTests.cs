@@ -17,7 +17,7 @@ namespace Tests
     public class JobTests : TestBase
     {
         [Fact]
-        public void Job1_TrayProgramStartsWithItsMenu()
+        public void TrayProgramStartsWithItsMenu()
         {
             using (TrayApp tray = new TrayApp())
             {
@@ -30,7 +30,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Job1_SecondStartExitsAtOnce()
+        public void SecondStartExitsAtOnce()
         {
             string dir = Path.Combine(Path.GetDirectoryName(new Uri(typeof(JobTests).Assembly.CodeBase).LocalPath), "../../../../ShortcutCoachSettings/bin/Debug/net48");
             ProcessStartInfo start = new ProcessStartInfo(Path.Combine(dir, "Shortcut Coach Settings"), "\"Shortcut Coach Settings.exe\"");
@@ -53,7 +53,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Job2_SettingsWindowShowsStoredValuesAndExitStoresThem()
+        public void SettingsWindowShowsStoredValuesAndExitStoresThem()
         {
             RegEdit.SaveSetting(RegEdit.EnableFade, "False");
             RegEdit.SaveSetting(RegEdit.MouseSensitivity, "800");
@@ -80,7 +80,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Job3_LeftClickAnywhereStoresMouseTime()
+        public void LeftClickAnywhereStoresMouseTime()
         {
             RadFormSettings settings = new RadFormSettings();
             Form target = new Form { StartPosition = FormStartPosition.Manual, Left = 100, Top = 100 };
@@ -103,7 +103,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Job4_ShortcutListShowsEveryShortcutMostUsedFirst()
+        public void ShortcutListShowsEveryShortcutMostUsedFirst()
         {
             RegEdit.SaveHistory(RegEdit.RegMousePath, "Copy", "5", AppType.XL);
             RegEdit.SaveHistory(RegEdit.RegMousePath, "Bold", "12", AppType.XL);
@@ -124,7 +124,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Job5_ActivateAsksTheLicenceServerWhichRefuses()
+        public void ActivateAsksTheLicenceServerWhichRefuses()
         {
             StartLicenceServer();
             RadFormActivate form = new RadFormActivate();
@@ -140,7 +140,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Job6_AboutShowsNameAndVersionNeverTwice()
+        public void AboutShowsNameAndVersionNeverTwice()
         {
             ContextMenus menus = new ContextMenus();
             frmAbout about = Field<frmAbout>(menus, "dlgAbout");
@@ -160,7 +160,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Job7_ExitClosesTheWindowsRemovesTheIconAndEnds()
+        public void ExitClosesTheWindowsRemovesTheIconAndEnds()
         {
             TrayApp tray = new TrayApp();
             ContextMenus menus = Field<ContextMenus>(tray, "contextMenus");
@@ -184,7 +184,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Job8_PopUpShowsTheShortcutOfAMouseRunCommand()
+        public void PopUpShowsTheShortcutOfAMouseRunCommand()
         {
             frmShortcutCoach coach = new frmShortcutCoach();
             RegEdit.SaveSetting(RegEdit.MouseTime, Environment.TickCount.ToString());
@@ -202,7 +202,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Job9_RibbonCheckIsTrueInsideTheRibbonBand()
+        public void RibbonCheckIsTrueInsideTheRibbonBand()
         {
             OfficeWindow window = new OfficeWindow { Left = 150, Top = 75, Width = 600, Height = 450 };
             window.CommandBars["Ribbon"] = new CommandBar { Height = 150 };
@@ -211,7 +211,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Job10_ShortcutLookupGivesKeysAndLabel()
+        public void ShortcutLookupGivesKeysAndLabel()
         {
             Assert.Equal(new[] { "CTRL + B", "Bold" }, new ShortcutList().GetShortCut("Bold", AppType.Excel));
         }
